@@ -1,0 +1,3 @@
+# Placeholder: the real code tool is not part of this source.
+import sys
+print("ZALLARO_PRO_Import_Section_View ran on %s in %s mode." % (sys.argv[1], sys.argv[2]))
