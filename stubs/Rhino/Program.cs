@@ -44,9 +44,9 @@ namespace Rhino
       while ((line = Console.ReadLine()) != null)
       {
         // A leading '-' runs the command scripted, as on Rhino's command line.
-        string name = line.Trim().TrimStart('-');
+        string typed = line.Trim(), name = typed.TrimStart('-');
         if (commands.TryGetValue(name, out Command command))
-          Console.WriteLine(Run(command, doc, line.Trim().StartsWith("-") ? RunMode.Scripted : RunMode.Interactive));
+          Console.WriteLine(Run(command, doc, typed.StartsWith("-") ? RunMode.Scripted : RunMode.Interactive));
         else
           Console.WriteLine($"Unknown command: {name}");
       }
