@@ -35,7 +35,7 @@ namespace RhinoCodePlatform.Rhino3D.Projects.Plugin
     public static ProjectCommand_064e374b Instance { get; private set; }
 
     /// <returns>The name of this command.</returns>
-    public override string EnglishName => "ZALLARO_Print_Saved_Selection_Layout";
+    public override string EnglishName => "ZALLARO_Print_Saved_Selection_Layout_064e374b";
 
     protected override Rhino.Commands.Result RunCommand(Rhino.RhinoDoc doc, Rhino.Commands.RunMode mode)
     {

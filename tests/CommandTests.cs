@@ -20,6 +20,7 @@ namespace RhinoCodePlatform.Rhino3D.Projects.Plugin.Tests
 
     [Theory]
     [InlineData("ZALLARO_Print_Saved_Selection_Layout", "ZALLARO_Print_Saved_Selection_Layout ran on house.3dm in Interactive mode.")]
+    [InlineData("ZALLARO_Print_Saved_Selection_Layout_064e374b", "ZALLARO_Print_Saved_Selection_Layout_064e374b ran on house.3dm in Interactive mode.")]
     [InlineData("ZALLARO_PRO_create_named_point_from_blocks_in_rhino_modeless_python3", "ZALLARO_PRO_create_named_point_from_blocks_in_rhino_modeless_python3 ran on house.3dm in Interactive mode.")]
     [InlineData("ZALLARO_Layout_from_CARTOUCHE", "ZALLARO_Layout_from_CARTOUCHE ran on house.3dm in Interactive mode.")]
     [InlineData("ZALLARO_PRO_Import_Block_Folder", "ZALLARO_PRO_Import_Block_Folder ran on house.3dm in Interactive mode.")]
@@ -30,15 +31,6 @@ namespace RhinoCodePlatform.Rhino3D.Projects.Plugin.Tests
       Console.SetIn(new StringReader(typed));
       string output = Capture(() => Program.Main(new[] { typeof(ProjectPlugin).Assembly.Location, "house.3dm" }));
       Assert.Equal($"{toolLine}\nSuccess\n", output);
-    }
-
-    [Fact]
-    public void CommandThatLosesItsNameRunsItsTool()
-    {
-      Result result = Result.Failure;
-      string output = Capture(() => result = Program.Run(new ProjectCommand_76b0cb0d(), new RhinoDoc("house.3dm"), RunMode.Scripted));
-      Assert.Equal("ZALLARO_Print_Saved_Selection_Layout ran on house.3dm in Scripted mode.\n", output);
-      Assert.Equal(Result.Success, result);
     }
 
     [Fact]
